@@ -13,6 +13,9 @@ public class NativeShare : UnityEngine.MonoBehaviour
 
         // Every call overwrites the same file, because ScreenshotName is shared with screenshots.
         System.IO.File.WriteAllBytes(filePath, pngData);
+
+        // share the file with the text
+        Share(text, filePath);
     }
 
     public void ShareScreenShot(string text)
@@ -21,8 +24,17 @@ public class NativeShare : UnityEngine.MonoBehaviour
         // CaptureScreenshot takes a bare file name, which the engine resolves under
         // persistentDataPath, so the file lands at the same path filePath builds.
         UnityEngine.Application.CaptureScreenshot(ScreenshotName);
+
+        // share the file with the text
+        Share(text, screenshotPath);
     }
     public void Share(string shareText)
+    {
+        // a text share has no image
+        Share(shareText, null);
+    }
+
+    private void Share(string shareText, string imagePath)
     {
         //Refrence of AndroidJavaClass class for intent
         UnityEngine.AndroidJavaClass intentClass = new UnityEngine.AndroidJavaClass("android.content.Intent");
@@ -34,7 +46,11 @@ public class NativeShare : UnityEngine.MonoBehaviour
         intentObject.Call<UnityEngine.AndroidJavaObject>("setAction", intentClass.GetStatic<string>("ACTION_SEND"));
 
         //set the type of sharing that is happening
-        intentObject.Call<UnityEngine.AndroidJavaObject>("setType", "text/plain");
+        intentObject.Call<UnityEngine.AndroidJavaObject>("setType", imagePath == null ? "text/plain" : "image/png");
+
+        //an image share also passes the file's Uri
+        if (imagePath != null)
+            intentObject.Call<UnityEngine.AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_STREAM"), new UnityEngine.AndroidJavaClass("android.net.Uri").CallStatic<UnityEngine.AndroidJavaObject>("parse", "file://" + imagePath));
 
         //add data to be passed to the other activity i.e., the data to be sent
         intentObject.Call<UnityEngine.AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_SUBJECT"), "Spider Solitaire");

@@ -34,7 +34,7 @@ public class AndroidJavaObject(string className)
         return (T)(object)this;
     }
 
-    // A string field gives its name, an object field a new object.
+    // A field's name, or a new object.
     public T GetStatic<T>(string fieldName) =>
         (T)(typeof(T) == typeof(string) ? (object)fieldName : new AndroidJavaObject(fieldName));
 
@@ -45,4 +45,7 @@ public class AndroidJavaObject(string className)
     }
 }
 
-public class AndroidJavaClass(string className) : AndroidJavaObject(className) { }
+public class AndroidJavaClass(string className) : AndroidJavaObject(className)
+{
+    public T CallStatic<T>(string methodName, params object[] args) => (T)(object)new AndroidJavaObject(Record(methodName, args));
+}

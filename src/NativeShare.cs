@@ -20,13 +20,12 @@ public class NativeShare : UnityEngine.MonoBehaviour
 
     public void ShareScreenShot(string text)
     {
-        string screenshotPath = UnityEngine.Application.persistentDataPath + "/" + ScreenshotName;
         // CaptureScreenshot takes a bare file name, which the engine resolves under
         // persistentDataPath, so the file lands at the same path filePath builds.
         UnityEngine.Application.CaptureScreenshot(ScreenshotName);
 
         // share the file with the text
-        Share(text, screenshotPath);
+        Share(text, filePath);
     }
     public void Share(string shareText)
     {
